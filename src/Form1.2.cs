@@ -155,6 +155,26 @@ namespace OblaVo
         #region Event Считать
         private void Read_Click(object sender, EventArgs e)
         {
+            // The readers add rows and index them from 0, so their grids are emptied first;
+            // Get_info empties dataGridView1 itself.
+            dataGridView2.Rows.Clear();
+            dataGridView3.Rows.Clear();
+            dataGridView4.Rows.Clear();
+            dataGridView5.Rows.Clear();
+            dataGridView6.Rows.Clear();
+            dataGridView7.Rows.Clear();
+            dataGridView8.Rows.Clear();
+            dataGridView9.Rows.Clear();
+
+            CFP_NVR_1();
+            CFP_NVR_2();
+            CFP_NVR_3();
+            USER_NVR_1();
+            USER_NVR_2();
+            CFP_MODULE_VR_1();
+            NET_LANE_VR_1();
+            NET_LANE_VR_2();
+            HOST_VR_1();
         }
         #endregion
 
@@ -568,12 +588,11 @@ namespace OblaVo
                                     #region единицы измерения wave
                                     if (xn3.Name == "consist")
                                     {
-                                        // Joins the byte and the next one as hex text without
-                                        // padding, so bytes 0x01 and 0x05 become "15" (21), not
-                                        // 0x0105; at the last byte, store + 1 goes past the end of
-                                        // the array.
+                                        // Joins the byte and the next one as two-digit hex text,
+                                        // so bytes 0x01 and 0x05 become 0x0105; at the last byte,
+                                        // store + 1 goes past the end of the array.
                                         cell.Items.Add((Convert.ToDouble((dec_data)) *
-                                            Int32.Parse(Mass[store].ToString("X") + Mass[store + 1].ToString("X")
+                                            Int32.Parse(Mass[store].ToString("X2") + Mass[store + 1].ToString("X2")
                                             , System.Globalization.NumberStyles.HexNumber)).ToString() + " " + value_data);
                                         cell.Value = cell.Items[0].ToString();
                                         cell.ReadOnly = true;
@@ -866,6 +885,9 @@ namespace OblaVo
             num4 = addres;
             int j = 0;
             DataGridView dgv = (DataGridView)data_grid;
+            // One step of the bar for each of the num registers; the read above left a smaller
+            // Maximum, and setting Value past it throws.
+            Pr_bar.Maximum = num;
             foreach (DataGridViewRow row in dgv.Rows)
             {
                 if (row.Cells[2].Value != null)
@@ -883,8 +905,6 @@ namespace OblaVo
                         Cons.AppendText(Message.write_console("Value " + (data).ToString("X") + " write to address " + (num4 + j).ToString("X").PadLeft(2, '0')));
                     }
                     j++;
-                    // Pr_bar's Maximum must be at least the number of rows with values, or setting
-                    // Value throws.
                     Pr_bar.Value = j;
                 }
             }

@@ -26,6 +26,57 @@ namespace OblaVo
             }
         }
 
+        /// <summary>
+        /// mod holds A02Fh module temperature (signed, 1/256 °C), A030h supply voltage (0.1 mV)
+        /// and A031h SOA bias current (2 µA). ddm holds 64 words from A2A0h: per lane n, [n] laser
+        /// bias current (2 µA), [16 + n] laser output power (0.1 µW), [32 + n] laser temperature
+        /// and [48 + n] receiver input power (0.1 µW).
+        /// </summary>
+        private void ShowDDM(ushort[] ddm, ushort[] mod)
+        {
+            ModTemp.Text = Convert.ToString((short)mod[0] / 256.0) + " °C";
+            ModVcc.Text = Convert.ToString(mod[1] / 10000.0) + " V";
+            ModBias.Text = Convert.ToString(mod[2] * 2 / 1000.0) + " mA";
+
+            Control[] laneTemp = { LaneTemp0, LaneTemp1, LaneTemp2, LaneTemp3, LaneTemp4, LaneTemp5, LaneTemp6, LaneTemp7, LaneTemp8, LaneTemp9 };
+            ushort[] temp = new ushort[laneTemp.Length];
+            string bias = "", power = "", rx = "";
+            for (int n = 0; n < laneTemp.Length; n++)
+            {
+                bias += Convert.ToString(ddm[n] * 2 / 1000.0) + " mA\r\n";
+                power += Convert.ToString(ddm[16 + n] / 10000.0) + " mW\r\n";
+                temp[n] = ddm[32 + n];
+                rx += Convert.ToString(ddm[48 + n] / 10000.0) + " mW\r\n";
+            }
+            LaneBias.Text = bias;
+            LanePower.Text = power;
+            LaneRx.Text = rx;
+            showLaser(temp, laneTemp);
+        }
+        /// <summary>
+        /// Each lane's alarm and warning word as four hex digits, one line a lane.
+        /// </summary>
+        private void ShowAW(ushort[] aw)
+        {
+            string text = "";
+            foreach (ushort word in aw) text += word.ToString("X4") + "\r\n";
+            LaneAW.Text = text;
+        }
+        /// <summary>
+        /// The icons come in fours, high alarm, low alarm, high warning and low warning, for
+        /// temperature, supply voltage and SOA bias. The CFP MSA keeps each four at bits 15-12,
+        /// 11-8 and 7-4 as high alarm, high warning, low warning and low alarm. A set bit shows red.
+        /// </summary>
+        private void showAlarmWarningModule(ushort alr, PictureBox[] icons)
+        {
+            int[] bit_in_four = { 3, 0, 2, 1 };
+            for (int i = 0; i < icons.Length; i++)
+            {
+                int bit = 12 - 4 * (i / 4) + bit_in_four[i % 4];
+                icons[i].BackColor = ((alr >> bit) & 1) == 1 ? System.Drawing.Color.Red : System.Drawing.Color.LimeGreen;
+            }
+        }
+
         private bool MDIO_readDDM(int count_word)
         {
             if (_serialPort.IsOpen)

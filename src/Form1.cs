@@ -548,6 +548,14 @@ namespace OblaVo
             SerialPort port_received = (SerialPort)sender;
             count_rx_byte = Convert.ToInt32(port_received.BytesToRead);
         }
+        /// <summary>
+        /// Mono never raises DataReceived, so this timer hands the open port to the handler; it
+        /// ticks inside the DoEvents wait loops.
+        /// </summary>
+        private void timerRX_Tick(object sender, EventArgs e)
+        {
+            if (_serialPort.IsOpen) DataReceivedHandler(_serialPort, null);
+        }
         private void Disconnect_Click(object sender, EventArgs e)
         {
             _serialPort.Close();
