@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+// The board tests share one /dev/ttyUSB0, and the forms share one display.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace OblaVo.Tests
+{
+    /// <summary>
+    /// Shows Form1 as Program does and works its controls, joined to their handlers by the
+    /// designer file, as a user would.
+    /// </summary>
+    public abstract class FormTest : IDisposable
+    {
+        protected readonly Form1 form = new Form1();
+
+        protected FormTest()
+        {
+            form.Show();
+            Pump(100);
+        }
+
+        protected T Get<T>(string field)
+        {
+            return (T)typeof(Form1).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        protected string Cons { get { return Get<RichTextBox>("Cons").Text; } }
+
+        protected void Click(string control)
+        {
+            object item = Get<object>(control);
+            if (item is ToolStripItem) ((ToolStripItem)item).PerformClick();
+            else ((Button)item).PerformClick();
+            Pump(50);
+        }
+
+        protected void SelectPage(int index)
+        {
+            Get<TabControl>("tabControl1").SelectedIndex = index;
+            Pump(100);
+        }
+
+        /// <summary>
+        /// Calls a control's protected On... method, which raises the event a user's action does.
+        /// </summary>
+        protected static void Raise(object control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null)
+                .Invoke(control, new object[] { e });
+        }
+
+        protected static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(5); }
+        }
+
+        protected static void PumpUntil(Func<bool> done, int ms = 20000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!done())
+            {
+                if (DateTime.Now > end) throw new TimeoutException();
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+        }
+
+        public void Dispose()
+        {
+            Click("Disconnect");
+            form.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Starts the board stand-in of stubs/ behind socat on /dev/ttyUSB0, with stubs/module.txt
+    /// as its module or with none, as the README does.
+    /// </summary>
+    public abstract class BoardTest : FormTest
+    {
+        const string Port = "/dev/ttyUSB0";
+        static readonly string Stubs = Path.Combine(FindRoot(), "stubs");
+        static Process socat;
+
+        /// <summary>The module file's words by address.</summary>
+        protected static readonly Dictionary<int, int> Module = File.ReadAllLines(Path.Combine(Stubs, "module.txt"))
+            .Select(l => l.Split(' ')).Where(p => p.Length == 2)
+            .ToDictionary(p => Convert.ToInt32(p[0], 16), p => Convert.ToInt32(p[1], 16));
+
+        protected BoardTest()
+        {
+            StartBoard(true);
+        }
+
+        protected static int Word(int addr)
+        {
+            int value;
+            return Module.TryGetValue(addr, out value) ? value : 0;
+        }
+
+        protected static void StartBoard(bool module)
+        {
+            if (socat != null && !socat.HasExited) { socat.Kill(); socat.WaitForExit(); }
+            File.Delete(Port);
+            string board = "mono " + Path.Combine(Stubs, "bin/Debug/net48/CfpBoard.exe") + " " + Port + (module ? " " + Path.Combine(Stubs, "module.txt") : "");
+            socat = Process.Start(new ProcessStartInfo("socat", "PTY,link=" + Port + ",raw,echo=0 EXEC:\"" + board + "\"") { UseShellExecute = false });
+            PumpUntil(() => File.Exists(Port) && Cypress.ComPortNames("04B4", "F232").Contains(Port));
+            Pump(300);
+        }
+
+        protected void Connect()
+        {
+            Click("Connect");
+            Assert.True(Get<System.IO.Ports.SerialPort>("_serialPort").IsOpen);
+        }
+
+        protected void Read()
+        {
+            Click("button1");
+            Pump(50);
+        }
+
+        static string FindRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "OblaVo.slnx"))) dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            return dir;
+        }
+    }
+}
