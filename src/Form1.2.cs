@@ -633,6 +633,9 @@ namespace OblaVo
             try
             {
                 int free_cell_index = dataGridView1.CurrentRow.Index;
+                // Mono leaves an emptied cell as "" where .NET leaves null, which the
+                // NullReferenceException catch below fills with 20.
+                if ("".Equals(dataGridView1.CurrentCell.Value)) dataGridView1.CurrentCell.Value = null;
 
                 // An edit in the decimal column is converted back to hex and to a character, so
                 // that all three columns agree.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -19,7 +20,15 @@ namespace OblaVo.Tests
     /// </summary>
     public abstract class FormTest : IDisposable
     {
+        protected static readonly string Built = Path.GetDirectoryName(typeof(FormTest).Assembly.Location);
         protected readonly Form1 form = new Form1();
+
+        static FormTest()
+        {
+            // Here the test host is the started program, so the layout goes beside it, as the
+            // build puts it beside OblaVo.exe.
+            File.Copy(Path.Combine(Built, "user.xml"), Path.Combine(Application.StartupPath, "user.xml"), true);
+        }
 
         protected FormTest()
         {
@@ -113,14 +122,22 @@ namespace OblaVo.Tests
             File.Delete(Port);
             string board = "mono " + Path.Combine(Stubs, "bin/Debug/net48/CfpBoard.exe") + " " + Port + (module ? " " + Path.Combine(Stubs, "module.txt") : "");
             socat = Process.Start(new ProcessStartInfo("socat", "PTY,link=" + Port + ",raw,echo=0 EXEC:\"" + board + "\"") { UseShellExecute = false });
-            PumpUntil(() => File.Exists(Port) && Cypress.ComPortNames("04B4", "F232").Contains(Port));
-            Pump(300);
+            PumpUntil(() => File.Exists(Port));
+            // The stand-in records its port before it answers; asked earlier, Mono's registry
+            // could keep the key it saw without the value.
+            using (SerialPort probe = new SerialPort(Port) { ReadTimeout = 10000 })
+            {
+                probe.Open();
+                probe.Write("S\0\0");
+                probe.Read(new byte[3], 0, 3);
+            }
+            Assert.Contains(Port, Cypress.ComPortNames("04B4", "F232"));
         }
 
         protected void Connect()
         {
             Click("Connect");
-            Assert.True(Get<System.IO.Ports.SerialPort>("_serialPort").IsOpen);
+            Assert.True(Get<SerialPort>("_serialPort").IsOpen);
         }
 
         protected void Read()
@@ -131,8 +148,8 @@ namespace OblaVo.Tests
 
         static string FindRoot()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "OblaVo.slnx"))) dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            string dir = Built;
+            while (!File.Exists(Path.Combine(dir, "OblaVo.slnx"))) dir = Path.GetDirectoryName(dir);
             return dir;
         }
     }
