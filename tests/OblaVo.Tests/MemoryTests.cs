@@ -96,6 +96,9 @@ namespace OblaVo.Tests
             Assert.Equal(new object[] { "42", "B" }, new[] { 2, 4 }.Select(c => Row("8010").Cells[c].Value));
             Edit("8010", 4, "C");
             Assert.Equal(new object[] { "43", 67 }, new[] { 2, 3 }.Select(c => Row("8010").Cells[c].Value));
+            // The minimum wavelength is 8012h and 8013h as one word: CA05h * 0.025 nm.
+            Edit("8013", 2, "05");
+            Assert.Equal("1292.925 nm", Row("8012").Cells[7].Value);
 
             Edit("8010", 3, "300");
             Assert.Equal("00", Row("8010").Cells[2].Value);
