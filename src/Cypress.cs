@@ -33,8 +33,8 @@ namespace OblaVo
                     foreach (string instance in id_key.GetSubKeyNames())
                     {
                         RegistryKey parameters = id_key.OpenSubKey(instance + @"\Device Parameters");
-                        if (parameters != null && parameters.GetValue("PortName") != null)
-                            comports.Add(parameters.GetValue("PortName").ToString());
+                        object port = parameters == null ? null : parameters.GetValue("PortName");
+                        if (port != null) comports.Add(port.ToString());
                     }
                 }
             }

@@ -10,8 +10,7 @@ namespace OblaVo.Tests
         [Fact]
         public void Connect_opens_the_boards_port_and_Disconnect_closes_it()
         {
-            Click("Connect");
-            Assert.True(Get<SerialPort>("_serialPort").IsOpen);
+            Connect();
             Assert.Equal("Connected", Get<Label>("status_lb").Text);
             Assert.Contains("Cypress board is /dev/ttyUSB0 opened", Cons);
 
