@@ -660,7 +660,9 @@ namespace OblaVo
                 // After any edit, all 128 bytes are read back from the grid and the grid is
                 // rebuilt, so decoded fields follow the new value.
                 byte[] All_body = get_all_value_grid(dataGridView1, 128);
-                Get_info(All_body, dataGridView1);
+                // Deferred until the grid has finished ending the edit: Enter or Tab then moves to a
+                // cell of the rebuilt rows.
+                BeginInvoke((Action)(() => Get_info(All_body, dataGridView1)));
                 #endregion
             }
             catch (NullReferenceException)//заполнить данными 20 в ячейку
@@ -955,9 +957,9 @@ namespace OblaVo
             }
             else //страшные действия так мы получаем доступ по ошибке
             {
-                // Without an open port, any tab change returns to the first page, and that change
-                // raises this handler again.
-                tabControl1.SelectedTab = tabPage1;
+                // Without an open port, any tab change returns to the first page, once the control
+                // has finished its own switch; that change raises this handler again.
+                BeginInvoke((Action)(() => tabControl1.SelectedTab = tabPage1));
             }
             #endregion
         }

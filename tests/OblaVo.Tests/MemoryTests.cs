@@ -31,7 +31,9 @@ namespace OblaVo.Tests
             grid.CurrentCell = Row(addr).Cells[column];
             grid.BeginEdit(true);
             grid.EditingControl.Text = text;
-            grid.EndEdit();
+            // Ended with Enter, as the editing box hands the key to the grid.
+            System.Windows.Forms.Message enter = System.Windows.Forms.Message.Create(grid.EditingControl.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+            grid.EditingControl.PreProcessMessage(ref enter);
             Pump(50);
         }
 

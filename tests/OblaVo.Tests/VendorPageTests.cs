@@ -43,6 +43,8 @@ namespace OblaVo.Tests
         {
             SelectPage(3);
             Assert.Same(Get<TabPage>("tabPage1"), Get<TabControl>("tabControl1").SelectedTab);
+            Assert.True(Get<TabPage>("tabPage1").Visible);
+            Assert.False(Get<TabPage>("tabPage4").Visible);
         }
     }
 }
