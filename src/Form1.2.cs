@@ -209,12 +209,8 @@ namespace OblaVo
                     // raises it as the reply arrives.
                     count_rx_byte = 0;
                     _serialPort.Write(data, 0, 3);
-                    // Busy-waits while pumping UI messages; there is no timeout, so with no reply
-                    // this loop never ends.
-                    while (count_rx_byte < 3)
-                    {
-                        Application.DoEvents();
-                    }
+                    // Pumps UI messages while waiting, for at most the port's ReadTimeout.
+                    Wait_reply(3);
                     _serialPort.Read(read_buffer, 0, count_rx_byte);
 
                     // A "P00" reply is accepted without any message; any other reply is ignored
@@ -230,8 +226,9 @@ namespace OblaVo
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception err)
             {
+                Cons.AppendText(Message.write_console(err.Message));
             }
         }
 
@@ -253,10 +250,7 @@ namespace OblaVo
                     // this reply.
                     count_rx_byte = 0;
                     _serialPort.Write(data, 0, 3);
-                    while (count_rx_byte < 3)
-                    {
-                        Application.DoEvents();
-                    }
+                    Wait_reply(3);
                     _serialPort.Read(read_buffer, 0, count_rx_byte);
 
                     if (read_buffer[0] == Convert.ToByte('S') && read_buffer[1] == Convert.ToByte('0') && read_buffer[2] == Convert.ToByte('0'))
@@ -269,8 +263,9 @@ namespace OblaVo
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception err)
             {
+                Cons.AppendText(Message.write_console(err.Message));
             }
         }
 
@@ -352,7 +347,7 @@ namespace OblaVo
         /// </summary>
         private byte replace_value(string str_value, string interval, string value_new)
         {
-            byte number = 0;
+            byte number = Convert.ToByte(str_value, 2);
             try
             {
                 // interval is read as single-digit bit positions "high?low" (for example "5-3"),
@@ -392,8 +387,8 @@ namespace OblaVo
                     out_bit += ar[i];
                 }
 
-                // If value_new is shorter than the range, the exception is caught and 0 is
-                // returned.
+                // If value_new is shorter than the range, the exception is caught and the
+                // byte is returned unchanged.
                 number = Convert.ToByte(out_bit, 2);
 
             }

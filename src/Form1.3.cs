@@ -93,12 +93,8 @@ namespace OblaVo
                     count_rx_byte = 0;
                     _serialPort.Write(A, 0, 3);
                     // The reply is count_word*2+1 bytes; count_rx_byte is advanced elsewhere, and
-                    // DoEvents keeps the UI pumping while waiting, with no timeout.
-                    while (count_rx_byte < (count_word * 2 + 1))
-                    {
-                        Application.DoEvents();
-                     
-                    }
+                    // Wait_reply keeps the UI pumping while waiting, for at most ReadTimeout.
+                    Wait_reply(count_word * 2 + 1);
                     _serialPort.Read(read_buffer, 0, count_rx_byte);
                     
                     // The return value means failure: false on success, true if the port is closed
@@ -181,6 +177,10 @@ namespace OblaVo
 
         private void timerDDM_Tick(object sender, EventArgs e)
         {
+            // A tick that comes while a command waits for its reply, or while the last tick runs,
+            // is skipped, so that its commands do not mix with that reply.
+            if (rx_busy) return;
+            rx_busy = true;
             ReadDDM();
             MDIO_read_ONE_byte_to_buffer(0xa02f);
             // Only the first two buffer bytes form the value, big-endian.
@@ -197,6 +197,7 @@ namespace OblaVo
             // Icon order maps to bit positions in alr as decided by showAlarmWarningModule.
             PictureBox[] AlarmControl = { ModHA, ModLA, ModHW, ModLW, VccHA, VccLA, VccHW, VccLW, BiasHA, BiasLA ,BiasHW, BiasLW};
             showAlarmWarningModule(alr,AlarmControl);
+            rx_busy = false;
         }
 
         protected override void Dispose(bool disposing)

@@ -14,6 +14,7 @@ namespace OblaVo
         public int count = 0;
         private SerialPort _serialPort = new SerialPort();
         private int count_rx_byte = 0;                    // Byte number that received
+        private bool rx_busy = false;                     // a command waits for its reply
         private byte[] read_buffer = new byte[128];       // data from port
         private Encoding ascii = Encoding.ASCII;          // map byte to char
         private byte[] read = new byte[128];              // data data transformed to NON-ASCII
@@ -34,8 +35,8 @@ namespace OblaVo
 
         /// <summary>
         /// Sends 'V' followed by a 16-bit count, high byte first, and blocks until count_word * 2 +
-        /// 1 bytes are pending. It returns false on success and true on failure, the opposite of
-        /// the usual convention.
+        /// 1 bytes are pending or the port's ReadTimeout has passed. It returns false on success and
+        /// true on failure, the opposite of the usual convention.
         /// </summary>
         private bool MDIO_read_word_to_buffer(int count_word)
         {
@@ -62,7 +63,7 @@ namespace OblaVo
                     // is 63 two-byte words plus one extra byte.
                     Pr_bar.Maximum = (count_word) * 2 + 1;
                     Pr_bar.Value = 0;
-                    while (count_rx_byte < (count_word) * 2 + 1) Application.DoEvents();
+                    Wait_reply((count_word) * 2 + 1);
                     // More bytes than expected can arrive, so the bar maximum is raised before
                     // Value is set, which would otherwise throw.
                     if (Pr_bar.Maximum < count_rx_byte) Pr_bar.Maximum = count_rx_byte;
@@ -100,7 +101,7 @@ namespace OblaVo
 
                     count_rx_byte = 0;
                     _serialPort.Write(send_cmd, 0, 3);
-                    while (count_rx_byte < 3) Application.DoEvents();
+                    Wait_reply(3);
                     _serialPort.Read(read_buffer, 0, count_rx_byte);
 
                     // Any other reply is reported through the catch block as a message box, and
@@ -137,7 +138,7 @@ namespace OblaVo
 
                     count_rx_byte = 0;
                     _serialPort.Write(send_cmd, 0, 3);
-                    while (count_rx_byte < 3) Application.DoEvents();
+                    Wait_reply(3);
                     _serialPort.Read(read_buffer, 0, count_rx_byte);
                     str = ascii.GetString(read_buffer);
                     if (!((read_buffer[0] == Convert.ToByte('W') && read_buffer[1] == Convert.ToByte('O')) && (read_buffer[2] == Convert.ToByte('K'))))
@@ -177,7 +178,7 @@ namespace OblaVo
 
                     count_rx_byte = 0;
                     _serialPort.Write(send_cmd, 0, 3);
-                    while (count_rx_byte == 0) Application.DoEvents();
+                    Wait_reply(1);
                     _serialPort.Read(read_buffer, 0, count_rx_byte);
 
                     return false;
@@ -407,21 +408,21 @@ namespace OblaVo
             tb_1.Text = ch_grid.Rows[2].Cells[2].Value.ToString() + ch_grid.Rows[2].Cells[3].Value.ToString() + ch_grid.Rows[2].Cells[4].Value.ToString() + ch_grid.Rows[2].Cells[5].Value.ToString() + ch_grid.Rows[2].Cells[6].Value.ToString() + ch_grid.Rows[2].Cells[7].Value.ToString() + ch_grid.Rows[2].Cells[8].Value.ToString() + ch_grid.Rows[2].Cells[9].Value.ToString() + ch_grid.Rows[2].Cells[10].Value.ToString() + ch_grid.Rows[2].Cells[11].Value.ToString() + ch_grid.Rows[2].Cells[12].Value.ToString() + ch_grid.Rows[2].Cells[13].Value.ToString() + ch_grid.Rows[2].Cells[14].Value.ToString() + ch_grid.Rows[2].Cells[15].Value.ToString() + ch_grid.Rows[2].Cells[16].Value.ToString() + ch_grid.Rows[3].Cells[1].Value.ToString();
             tb_2.Text = ch_grid.Rows[3].Cells[5].Value.ToString() + ch_grid.Rows[3].Cells[6].Value.ToString() + ch_grid.Rows[3].Cells[7].Value.ToString() + ch_grid.Rows[3].Cells[8].Value.ToString() + ch_grid.Rows[3].Cells[9].Value.ToString() + ch_grid.Rows[3].Cells[10].Value.ToString() + ch_grid.Rows[3].Cells[11].Value.ToString() + ch_grid.Rows[3].Cells[12].Value.ToString() + ch_grid.Rows[3].Cells[13].Value.ToString() + ch_grid.Rows[3].Cells[14].Value.ToString() + ch_grid.Rows[3].Cells[15].Value.ToString() + ch_grid.Rows[3].Cells[16].Value.ToString() + ch_grid.Rows[4].Cells[1].Value.ToString() + ch_grid.Rows[4].Cells[2].Value.ToString() + ch_grid.Rows[4].Cells[3].Value.ToString() + ch_grid.Rows[4].Cells[4].Value.ToString();
 
-            while(tb_2.Text.Contains(" ")) tb_2.Text = tb_2.Text.Substring(0, tb_2.Text.LastIndexOf(" "));
+            while(tb_2.Text.EndsWith(" ")) tb_2.Text = tb_2.Text.Substring(0, tb_2.Text.LastIndexOf(" "));
 
             // Setting Text raises the matching TextChanged handler, which writes the characters
             // back into the grids.
             tb_3.Text = ch_grid.Rows[4].Cells[5].Value.ToString() + ch_grid.Rows[4].Cells[6].Value.ToString() + ch_grid.Rows[4].Cells[7].Value.ToString() + ch_grid.Rows[4].Cells[8].Value.ToString() + ch_grid.Rows[4].Cells[9].Value.ToString() + ch_grid.Rows[4].Cells[10].Value.ToString() + ch_grid.Rows[4].Cells[11].Value.ToString() + ch_grid.Rows[4].Cells[12].Value.ToString() + ch_grid.Rows[4].Cells[13].Value.ToString() + ch_grid.Rows[4].Cells[14].Value.ToString() + ch_grid.Rows[4].Cells[15].Value.ToString() + ch_grid.Rows[4].Cells[16].Value.ToString() + ch_grid.Rows[5].Cells[1].Value.ToString() + ch_grid.Rows[5].Cells[2].Value.ToString() + ch_grid.Rows[5].Cells[3].Value.ToString() + ch_grid.Rows[5].Cells[4].Value.ToString();
 
-            while (tb_3.Text.Contains(" ")) tb_3.Text = tb_3.Text.Substring(0, tb_3.Text.LastIndexOf(" "));
+            while (tb_3.Text.EndsWith(" ")) tb_3.Text = tb_3.Text.Substring(0, tb_3.Text.LastIndexOf(" "));
 
             tb_4.Text = ch_grid.Rows[5].Cells[5].Value.ToString() + ch_grid.Rows[5].Cells[6].Value.ToString() + ch_grid.Rows[5].Cells[7].Value.ToString() + ch_grid.Rows[5].Cells[8].Value.ToString() + ch_grid.Rows[5].Cells[9].Value.ToString() + ch_grid.Rows[5].Cells[10].Value.ToString() + ch_grid.Rows[5].Cells[11].Value.ToString() + ch_grid.Rows[5].Cells[12].Value.ToString();
 
-            while ( tb_4.Text.Contains(" ") ) tb_4.Text = tb_4.Text.Substring(0, tb_4.Text.LastIndexOf(" "));
+            while ( tb_4.Text.EndsWith(" ") ) tb_4.Text = tb_4.Text.Substring(0, tb_4.Text.LastIndexOf(" "));
 
             tb_5.Text = ch_grid.Rows[5].Cells[13].Value.ToString() + ch_grid.Rows[5].Cells[14].Value.ToString() + ch_grid.Rows[5].Cells[15].Value.ToString() + ch_grid.Rows[5].Cells[16].Value.ToString() + ch_grid.Rows[6].Cells[1].Value.ToString() + ch_grid.Rows[6].Cells[2].Value.ToString() + ch_grid.Rows[6].Cells[3].Value.ToString() + ch_grid.Rows[6].Cells[4].Value.ToString() + ch_grid.Rows[6].Cells[5].Value.ToString() + ch_grid.Rows[6].Cells[6].Value.ToString() + ch_grid.Rows[6].Cells[7].Value.ToString() + ch_grid.Rows[6].Cells[8].Value.ToString();
 
-            while (tb_5.Text.Contains(" ")) tb_5.Text = tb_5.Text.Substring(0, tb_5.Text.LastIndexOf(" "));
+            while (tb_5.Text.EndsWith(" ")) tb_5.Text = tb_5.Text.Substring(0, tb_5.Text.LastIndexOf(" "));
         }
         /// <summary>
         /// The colours mark which grid cells belong to each vendor text box. They must match the
@@ -503,11 +504,6 @@ namespace OblaVo
                 {
                     if (compor_oa.Contains(s))
                     {
-                        status_lb.ForeColor = Color.LimeGreen;
-                        status_lb.Text = "Connected";
-                        // The status label reports a connection before Open is attempted.
-                        Cons.AppendText(Message.write_console("Cypress board is " + s + " opened"));
-
                         _serialPort.PortName = s;
                         _serialPort.BaudRate = 115200;
                         _serialPort.Parity = Parity.None;
@@ -516,23 +512,25 @@ namespace OblaVo
                         _serialPort.Handshake = Handshake.None;
                         _serialPort.DtrEnable = true;
 
-                        // The handler is attached on every Connect click, so repeated connects add
-                        // more subscriptions to the same port object.
+                        // Taken off first, so repeated connects keep one subscription.
+                        _serialPort.DataReceived -= new SerialDataReceivedEventHandler(DataReceivedHandler);
                         _serialPort.DataReceived += new SerialDataReceivedEventHandler(DataReceivedHandler);
-                        // The 300 ms timeouts apply only to Read and Write calls. The DoEvents
-                        // wait loops do not use them.
+                        // The 300 ms read timeout also bounds each wait for a reply in Wait_reply.
                         _serialPort.ReadTimeout = 300;
                         _serialPort.WriteTimeout = 300;
                         try
                         {
                             _serialPort.Open();
+                            status_lb.ForeColor = Color.LimeGreen;
+                            status_lb.Text = "Connected";
+                            Cons.AppendText(Message.write_console("Cypress board is " + s + " opened"));
                             Connect.Checked = true;
                             Disconnect.Checked = false;
                             break;
                         }
-                        catch (ArgumentNullException)
+                        catch (Exception err)
                         {
-                            Cons.AppendText(Message.write_console("Serial port " + s + " not opened"));
+                            Cons.AppendText(Message.write_console("Serial port " + s + " not opened: " + err.Message));
                         }
                     }
                 }
@@ -550,11 +548,38 @@ namespace OblaVo
         }
         /// <summary>
         /// Mono never raises DataReceived, so this timer hands the open port to the handler; it
-        /// ticks inside the DoEvents wait loops.
+        /// ticks inside the DoEvents wait loops. A board that is gone keeps the count as it was,
+        /// and the wait for its reply times out.
         /// </summary>
         private void timerRX_Tick(object sender, EventArgs e)
         {
-            if (_serialPort.IsOpen) DataReceivedHandler(_serialPort, null);
+            try
+            {
+                if (_serialPort.IsOpen) DataReceivedHandler(_serialPort, null);
+            }
+            catch (System.IO.IOException) { };
+        }
+        /// <summary>
+        /// Pumps UI messages until count reply bytes are pending, and throws TimeoutException when
+        /// they have not all come within the port's ReadTimeout. While it waits, rx_busy is set.
+        /// </summary>
+        private void Wait_reply(int count)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(_serialPort.ReadTimeout);
+            bool busy = rx_busy;
+            rx_busy = true;
+            try
+            {
+                while (count_rx_byte < count)
+                {
+                    if (DateTime.Now > end) throw new TimeoutException("The board sent " + count_rx_byte + " of " + count + " reply bytes");
+                    Application.DoEvents();
+                }
+            }
+            finally
+            {
+                rx_busy = busy;
+            }
         }
         private void Disconnect_Click(object sender, EventArgs e)
         {

@@ -1,5 +1,7 @@
 using System.Drawing;
+using System.IO;
 using System.IO.Ports;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -14,10 +16,21 @@ namespace OblaVo.Tests
             Assert.Equal("Connected", Get<Label>("status_lb").Text);
             Assert.Contains("Cypress board is /dev/ttyUSB0 opened", Cons);
 
+            // A board that goes away while connected leaves the program running.
+            StopBoard();
+            Pump(100);
             Click("Disconnect");
             Assert.False(Get<SerialPort>("_serialPort").IsOpen);
             Assert.Equal("Disconnected", Get<Label>("status_lb").Text);
             Assert.True(Get<ToolStripMenuItem>("Disconnect").Checked);
+
+            // A port that cannot be opened is reported, and the program stays disconnected.
+            StopBoard();
+            File.WriteAllText("/dev/ttyUSB0", "");
+            Click("Connect");
+            Assert.False(Get<SerialPort>("_serialPort").IsOpen);
+            Assert.Equal("Disconnected", Get<Label>("status_lb").Text);
+            Assert.Contains("Serial port /dev/ttyUSB0 not opened: ", Cons);
         }
 
         [Fact]
@@ -37,6 +50,14 @@ namespace OblaVo.Tests
             Click("Reset");
             Assert.Contains("MODULE PLUGGED ON BOARD", Cons);
             Assert.Contains("MODULE RESET SUCCSESS", Cons);
+            Click("Disconnect");
+
+            // A board that does not answer yet: each command gives up and says so.
+            StartBoard(true, 3);
+            Connect();
+            Click("Check_module");
+            Click("Reset");
+            Assert.Equal(2, Regex.Matches(Cons, "The board sent 0 of 3 reply bytes").Count);
         }
 
         [Fact]
@@ -60,6 +81,13 @@ namespace OblaVo.Tests
             Assert.Equal(Color.Red, Get<PictureBox>("ModHW").BackColor);
             foreach (string icon in new[] { "ModHA", "ModLA", "ModLW", "VccHA", "VccLA", "VccHW", "VccLW", "BiasHA", "BiasLA", "BiasHW", "BiasLW" })
                 Assert.Equal(Color.LimeGreen, Get<PictureBox>(icon).BackColor);
+
+            // A board that does not answer yet: the poll gives up with a message.
+            SelectPage(0);
+            Click("Disconnect");
+            StartBoard(true, 5);
+            Connect();
+            Assert.NotEqual(0, MessageBoxes(() => { SelectPage(10); Pump(1500); }));
         }
     }
 }

@@ -66,6 +66,23 @@ namespace OblaVo.Tests
                 .Invoke(control, new object[] { e });
         }
 
+        /// <summary>
+        /// Runs act, closing each message box that the program shows meanwhile, and counts them.
+        /// </summary>
+        protected int MessageBoxes(Action act)
+        {
+            HashSet<Form> boxes = new HashSet<Form>();
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) { boxes.Add(box); box.Close(); }
+            };
+            closer.Start();
+            act();
+            closer.Stop();
+            return boxes.Count;
+        }
+
         protected static void Pump(int ms)
         {
             DateTime end = DateTime.Now.AddMilliseconds(ms);
@@ -116,13 +133,23 @@ namespace OblaVo.Tests
             return Module.TryGetValue(addr, out value) ? value : 0;
         }
 
-        protected static void StartBoard(bool module)
+        protected static void StopBoard()
         {
             if (socat != null && !socat.HasExited) { socat.Kill(); socat.WaitForExit(); }
             File.Delete(Port);
-            string board = "mono " + Path.Combine(Stubs, "bin/Debug/net48/CfpBoard.exe") + " " + Port + (module ? " " + Path.Combine(Stubs, "module.txt") : "");
-            socat = Process.Start(new ProcessStartInfo("socat", "PTY,link=" + Port + ",raw,echo=0 EXEC:\"" + board + "\"") { UseShellExecute = false });
+        }
+
+        /// <summary>
+        /// With late, the stand-in starts that many seconds after its port: a board that does not
+        /// answer yet, on the port that the constructor's board recorded.
+        /// </summary>
+        protected static void StartBoard(bool module, int late = 0)
+        {
+            StopBoard();
+            string board = "sleep " + late + "; exec mono " + Path.Combine(Stubs, "bin/Debug/net48/CfpBoard.exe") + " " + Port + (module ? " " + Path.Combine(Stubs, "module.txt") : "");
+            socat = Process.Start(new ProcessStartInfo("socat", "PTY,link=" + Port + ",raw,echo=0 SYSTEM:\"" + board + "\"") { UseShellExecute = false });
             PumpUntil(() => File.Exists(Port));
+            if (late > 0) return;
             // The stand-in records its port before it answers; asked earlier, Mono's registry
             // could keep the key it saw without the value.
             using (SerialPort probe = new SerialPort(Port) { ReadTimeout = 10000 })

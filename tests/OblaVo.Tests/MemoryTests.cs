@@ -70,15 +70,21 @@ namespace OblaVo.Tests
             Assert.Equal("1295 nm", Row("8012").Cells[7].Value);
             Assert.Equal(new[] { "ACME PHOTONICS  ", "AP-CFP-LR4-100G", "AP26121400017", "26121400", "A1ACMECFP01A" },
                 new[] { 1, 2, 3, 4, 5 }.Select(n => Get<TextBox>("tb_" + n).Text));
+
+            // A board that does not answer yet: the read of each block gives up with a message.
+            Click("Disconnect");
+            StartBoard(true, 5);
+            Connect();
+            Assert.Equal(9, MessageBoxes(Read));
         }
 
         [Fact]
         public void A_vendor_text_changes_both_grids_and_the_NVR_1_page()
         {
-            Get<TextBox>("tb_2").Text = "XY-9";
+            Get<TextBox>("tb_2").Text = "XY 9";
             DataGridView val = Get<DataGridView>("val_grid"), ch = Get<DataGridView>("ch_grid");
-            Assert.Equal(new[] { "58", "59", "2D", "39", "20" }, Enumerable.Range(5, 5).Select(c => val[c, 3].Value));
-            Assert.Equal(new[] { "X", "Y", "-", "9", " " }, Enumerable.Range(5, 5).Select(c => ch[c, 3].Value));
+            Assert.Equal(new[] { "58", "59", "20", "39", "20" }, Enumerable.Range(5, 5).Select(c => val[c, 3].Value));
+            Assert.Equal(new[] { "X", "Y", " ", "9", " " }, Enumerable.Range(5, 5).Select(c => ch[c, 3].Value));
             Assert.Equal("20", val[4, 4].Value);
 
             SelectPage(1);
@@ -86,6 +92,10 @@ namespace OblaVo.Tests
             Assert.Equal("58", Row("8034").Cells[2].Value);
             Assert.Equal("39", Row("8037").Cells[2].Value);
             Assert.Equal("20", Row("8043").Cells[2].Value);
+
+            // Back on the vendor page the texts are rebuilt from the grids, inner space and all.
+            SelectPage(0);
+            Assert.Equal("XY 9", Get<TextBox>("tb_2").Text);
         }
 
         [Fact]
