@@ -46,54 +46,55 @@ namespace OblaVo
 
         #region Считать информацию из одного буфера
         /// <summary>
-        /// Reads 128 16-bit registers from address 41600 into dataGridView8, one row per register;
+        /// Reads 128 16-bit registers from address A280h into dataGridView8, one row per register;
         /// the grid is only appended to, so rows from an earlier read stay in place.
         /// </summary>
         private void NET_LANE_VR_2() //считывание NET LANE VENDOR1
         {
-            int buf_lenght = 128;
-            int num = buf_lenght;
+            int word_count = 128;
+            int rx_word_count = word_count;
             // Word count passed to the read request: 128 / 2 - 1 = 63; the reply size is taken
             // from count_rx_byte, not from this value.
-            int num2 = buf_lenght / 2 - 1;
+            int count_word = word_count / 2 - 1;
 
-            int address = 41600;
+            int addr = 0xA280;
             #region установить адрес считывания
-            if (MDIO_set_addr_reg(address))
+            if (MDIO_set_addr_reg(addr))
                 return;
             #endregion
             #region запись в буфер
-            if (MDIO_read_word_to_buffer(num2))
+            if (MDIO_read_word_to_buffer(count_word))
                 return;
             #endregion
             #region Перенесонос данных в таблицу
-            int j = 0;
-            // num counts the 128 registers still to show; each pass of the outer loop consumes one
-            // reply and then asks for the next block starting at the advanced address.
-            while (num > 0)
+            int buf_count = 0;
+            // rx_word_count counts the 128 registers still to show; each pass of the outer loop
+            // consumes one reply and then asks for the next block starting at the advanced address.
+            while (rx_word_count > 0)
             {
-                // count_rx_byte >> 1 is the number of 16-bit words in the reply; the num > 0 test
-                // stops the loop at exactly 128 rows even if the last reply holds more.
-                for (int b = 0; b < count_rx_byte >> 1 && num > 0; b++)
+                // count_rx_byte >> 1 is the number of 16-bit words in the reply; the
+                // rx_word_count > 0 test stops the loop at exactly 128 rows even if the last reply
+                // holds more.
+                for (int i = 0; i < count_rx_byte >> 1 && rx_word_count > 0; i++)
                 {
-                    num--;
+                    rx_word_count--;
                     // Each register is two bytes, high byte first, shown as four hex digits.
-                    string address_out = ((read_buffer[b * 2] << 8) | (read_buffer[b * 2 + 1])).ToString("X").PadLeft(4, '0');
+                    string str = ((read_buffer[i * 2] << 8) | (read_buffer[i * 2 + 1])).ToString("X").PadLeft(4, '0');
                     dataGridView8.Rows.Add();
 
-                    dataGridView8.Rows[j].Cells[0].Value = j.ToString();
-                    dataGridView8.Rows[j].Cells[1].Value = address.ToString("X");
-                    dataGridView8.Rows[j].Cells[2].Value = address_out;
-                    dataGridView8.Rows[j].Cells[3].Value = Function.byte_2_int(address_out);
-                    dataGridView8.Rows[j].Cells[4].Value = "";
-                    address++;
-                    j++;
+                    dataGridView8.Rows[buf_count].Cells[0].Value = buf_count.ToString();
+                    dataGridView8.Rows[buf_count].Cells[1].Value = addr.ToString("X");
+                    dataGridView8.Rows[buf_count].Cells[2].Value = str;
+                    dataGridView8.Rows[buf_count].Cells[3].Value = Function.byte_2_int(str);
+                    dataGridView8.Rows[buf_count].Cells[4].Value = "";
+                    addr++;
+                    buf_count++;
                 }
                 // After the 128th row this still issues one more address set and read, whose data
                 // is discarded by the buffer flush below.
-                if (MDIO_set_addr_reg(address))
+                if (MDIO_set_addr_reg(addr))
                     return;
-                if (MDIO_read_word_to_buffer(num2))
+                if (MDIO_read_word_to_buffer(count_word))
                     return;
             }
             #endregion
@@ -102,49 +103,49 @@ namespace OblaVo
             _serialPort.DiscardInBuffer();//очищвем буфер      
         }
         /// <summary>
-        /// Reads 128 16-bit registers from address 41984 into dataGridView9, following the same
+        /// Reads 128 16-bit registers from address A400h into dataGridView9, following the same
         /// scheme as NET_LANE_VR_2.
         /// </summary>
         private void HOST_VR_1() //считывание HOST VENDOR2
         {
-            int buf_lenght = 128;
-            int num = buf_lenght;
-            int num2 = buf_lenght / 2 - 1;
+            int word_count = 128;
+            int rx_word_count = word_count;
+            int count_word = word_count / 2 - 1;
 
-            int address = 41984;
+            int addr = 0xA400;
             #region установить адрес считывания
-            if (MDIO_set_addr_reg(address))
+            if (MDIO_set_addr_reg(addr))
                 return;
             #endregion
             #region запись в буфер
-            if (MDIO_read_word_to_buffer(num2))
+            if (MDIO_read_word_to_buffer(count_word))
                 return;
             #endregion
             #region Перенесонос данных в таблицу
-            int j = 0;
-            while (num > 0)
+            int buf_count = 0;
+            while (rx_word_count > 0)
             {
                 // Same word-by-word fill as in NET_LANE_VR_2, bounded by both the reply length and
                 // the 128-register limit.
-                for (int b = 0; b < count_rx_byte >> 1 && num > 0; b++)
+                for (int i = 0; i < count_rx_byte >> 1 && rx_word_count > 0; i++)
                 {
-                    num--;
-                    string address_out = ((read_buffer[b * 2] << 8) | (read_buffer[b * 2 + 1])).ToString("X").PadLeft(4, '0');
+                    rx_word_count--;
+                    string str = ((read_buffer[i * 2] << 8) | (read_buffer[i * 2 + 1])).ToString("X").PadLeft(4, '0');
                     dataGridView9.Rows.Add();
 
-                    dataGridView9.Rows[j].Cells[0].Value = j.ToString();
-                    dataGridView9.Rows[j].Cells[1].Value = address.ToString("X");
-                    dataGridView9.Rows[j].Cells[2].Value = address_out;
-                    dataGridView9.Rows[j].Cells[3].Value = Function.byte_2_int(address_out);
-                    dataGridView9.Rows[j].Cells[4].Value = "";
-                    address++;
-                    j++;
+                    dataGridView9.Rows[buf_count].Cells[0].Value = buf_count.ToString();
+                    dataGridView9.Rows[buf_count].Cells[1].Value = addr.ToString("X");
+                    dataGridView9.Rows[buf_count].Cells[2].Value = str;
+                    dataGridView9.Rows[buf_count].Cells[3].Value = Function.byte_2_int(str);
+                    dataGridView9.Rows[buf_count].Cells[4].Value = "";
+                    addr++;
+                    buf_count++;
                 }
                 // Moves to the next block; one extra read happens after the last register and is
                 // flushed below.
-                if (MDIO_set_addr_reg(address))
+                if (MDIO_set_addr_reg(addr))
                     return;
-                if (MDIO_read_word_to_buffer(num2))
+                if (MDIO_read_word_to_buffer(count_word))
                     return;
             }
             #endregion
@@ -739,36 +740,36 @@ namespace OblaVo
                 //если необходимо для всех
                 if (writeAllDataToolStripMenuItem.Checked)
                 {
-                    Get_buf_undo_write(32768, 128, dataGridView1, 2);
-                    Get_buf_undo_write(32896, 128, dataGridView2, 2);
-                    Get_buf_undo_write(33024, 128, dataGridView3, 2);
-                    Get_buf_undo_write(34816, 128, dataGridView4, 2);
-                    Get_buf_undo_write(34944, 128, dataGridView5, 2);
-                    Get_buf_undo_write(40960, 128, dataGridView6, 4);
-                    Get_buf_undo_write(41472, 128, dataGridView7, 4);
-                    Get_buf_undo_write(41600, 128, dataGridView8, 4);
-                    Get_buf_undo_write(41984, 128, dataGridView9, 4);
+                    Get_buf_undo_write(0x8000, 128, dataGridView1, 2);
+                    Get_buf_undo_write(0x8080, 128, dataGridView2, 2);
+                    Get_buf_undo_write(0x8100, 128, dataGridView3, 2);
+                    Get_buf_undo_write(0x8800, 128, dataGridView4, 2);
+                    Get_buf_undo_write(0x8880, 128, dataGridView5, 2);
+                    Get_buf_undo_write(0xA000, 128, dataGridView6, 4);
+                    Get_buf_undo_write(0xA200, 128, dataGridView7, 4);
+                    Get_buf_undo_write(0xA280, 128, dataGridView8, 4);
+                    Get_buf_undo_write(0xA400, 128, dataGridView9, 4);
                 }
                 else
                 {
                     if (tabControl1.SelectedTab == tabControl1.TabPages[1])
-                        Get_buf_undo_write(32768, 128, dataGridView1, 2);
+                        Get_buf_undo_write(0x8000, 128, dataGridView1, 2);
                     if (tabControl1.SelectedTab == tabControl1.TabPages[2])
-                        Get_buf_undo_write(32896, 128, dataGridView2, 2);
+                        Get_buf_undo_write(0x8080, 128, dataGridView2, 2);
                     if (tabControl1.SelectedTab == tabControl1.TabPages[3])
-                        Get_buf_undo_write(33024, 128, dataGridView3, 2);
+                        Get_buf_undo_write(0x8100, 128, dataGridView3, 2);
                     if (tabControl1.SelectedTab == tabControl1.TabPages[4])
-                        Get_buf_undo_write(34816, 128, dataGridView4, 2);
+                        Get_buf_undo_write(0x8800, 128, dataGridView4, 2);
                     if (tabControl1.SelectedTab == tabControl1.TabPages[5])
-                        Get_buf_undo_write(34944, 128, dataGridView5, 2);
+                        Get_buf_undo_write(0x8880, 128, dataGridView5, 2);
                     if (tabControl1.SelectedTab == tabControl1.TabPages[6])
-                        Get_buf_undo_write(40960, 128, dataGridView6, 4);
+                        Get_buf_undo_write(0xA000, 128, dataGridView6, 4);
                     if (tabControl1.SelectedTab == tabControl1.TabPages[7])
-                        Get_buf_undo_write(41472, 128, dataGridView7, 4);
+                        Get_buf_undo_write(0xA200, 128, dataGridView7, 4);
                     if (tabControl1.SelectedTab == tabControl1.TabPages[8])
-                        Get_buf_undo_write(41600, 128, dataGridView8, 4);
+                        Get_buf_undo_write(0xA280, 128, dataGridView8, 4);
                     if (tabControl1.SelectedTab == tabControl1.TabPages[9])
-                        Get_buf_undo_write(41984, 128, dataGridView9, 4);
+                        Get_buf_undo_write(0xA400, 128, dataGridView9, 4);
                 }
                 #endregion
 
@@ -847,62 +848,61 @@ namespace OblaVo
         }
         /// <summary>
         /// Reads the current block from the module and writes only the registers whose grid value
-        /// differs; buf_lenght 2 compares one-byte hex, and 4 compares four-digit words.
+        /// differs; hex_digits 2 compares one-byte hex, and 4 compares four-digit words.
         /// </summary>
-        private void Get_buf_undo_write(int addres, int num, object data_grid, int buf_lenght)
+        private void Get_buf_undo_write(int addres, int word_count, object data_grid, int hex_digits)
         {
-            string[] old_array1 = new string[num];
+            string[] old_values = new string[word_count];
 
-            int num1 = num;
-            int num2 = num1;
-            int num3 = num1 / 2 - 1;
-            int num4 = addres;
+            int rx_word_count = word_count;
+            int count_word = word_count / 2 - 1;
+            int addr = addres;
             #region загрузить старые данные в массив
-            if (MDIO_set_addr_reg(num4))
+            if (MDIO_set_addr_reg(addr))
                 return;
-            if (MDIO_read_word_to_buffer(num3))
+            if (MDIO_read_word_to_buffer(count_word))
                 return;
-            int number = 0;
-            while (num2 > 0)
+            int buf_count = 0;
+            while (rx_word_count > 0)
             {
-                for (int m = 0; m < count_rx_byte >> 1 && num2 > 0; m++)
+                for (int i = 0; i < count_rx_byte >> 1 && rx_word_count > 0; i++)
                 {
-                    num2--;
-                    if (buf_lenght == 2)
-                        old_array1[number] = read_buffer[m * 2 + 1].ToString("X").PadLeft(2, '0');
+                    rx_word_count--;
+                    if (hex_digits == 2)
+                        old_values[buf_count] = read_buffer[i * 2 + 1].ToString("X").PadLeft(2, '0');
                     else
-                        old_array1[number] = ((read_buffer[m * 2] << 8) | (read_buffer[m * 2 + 1])).ToString("X").PadLeft(4, '0');
-                    num4++;
-                    number++;
+                        old_values[buf_count] = ((read_buffer[i * 2] << 8) | (read_buffer[i * 2 + 1])).ToString("X").PadLeft(4, '0');
+                    addr++;
+                    buf_count++;
                 }
-                if (MDIO_set_addr_reg(num4))
+                if (MDIO_set_addr_reg(addr))
                     return;
-                if (MDIO_read_word_to_buffer(num3))
+                if (MDIO_read_word_to_buffer(count_word))
                     return;
             }
             #endregion
             #region сравнить данные в массиве с данными в таблице
-            num4 = addres;
+            addr = addres;
             int j = 0;
             DataGridView dgv = (DataGridView)data_grid;
-            // One step of the bar for each of the num registers; the read above left a smaller
-            // Maximum, and setting Value past it throws.
-            Pr_bar.Maximum = num;
+            // One step of the bar for each of the word_count registers; the read above left a
+            // smaller Maximum, and setting Value past it throws.
+            Pr_bar.Maximum = word_count;
             foreach (DataGridViewRow row in dgv.Rows)
             {
                 if (row.Cells[2].Value != null)
                 {
                     // Comparison is by text, so "0A" and "A" count as different and cause a write.
-                    if (row.Cells[2].Value.ToString() != old_array1[j])
+                    if (row.Cells[2].Value.ToString() != old_values[j])
                     {
                         int data = Convert.ToInt32(row.Cells[2].Value.ToString(), 16);
-                        if (MDIO_set_addr_reg(num4 + j))
+                        if (MDIO_set_addr_reg(addr + j))
 
                             return;
                         if (MDIO_write_word(data))
                             return;
                         Cons.SelectionFont = new Font(this.Font, FontStyle.Bold);
-                        Cons.AppendText(Message.write_console("Value " + (data).ToString("X") + " write to address " + (num4 + j).ToString("X").PadLeft(2, '0')));
+                        Cons.AppendText(Message.write_console("Value " + (data).ToString("X") + " write to address " + (addr + j).ToString("X").PadLeft(2, '0')));
                     }
                     j++;
                     Pr_bar.Value = j;
