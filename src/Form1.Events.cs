@@ -408,7 +408,7 @@ namespace OblaVo
             {
                 #region Чтение информации из настроек
                 ComboBox cb = (ComboBox)dataGridView1.EditingControl;
-                int id = Convert.ToInt32(cb.SelectedIndex);
+                int id = cb.SelectedIndex;
                 string valut_rows = cb.Items[id].ToString();
                 string value = "";
                 XmlDocument srt_doc = new XmlDocument();
@@ -458,14 +458,13 @@ namespace OblaVo
         /// Rebuilds the grid from Mass using the layout in user.xml: one row per Address element,
         /// with extra rows for each field after the first.
         /// </summary>
-        private void Get_info(byte[] Mass, object data_grid)
+        private void Get_info(byte[] Mass, DataGridView dgv)
         {
             try
             {
                 // dataGridView1 is always cleared, even when data_grid is another grid; row
                 // indices below are taken from dataGridView1.Rows.Count.
                 dataGridView1.Rows.Clear();
-                DataGridView dgv = (DataGridView)data_grid;
                 XmlDocument doc1 = new XmlDocument();
                 string dest = AppDomain.CurrentDomain.BaseDirectory;
                 doc1.Load(dest + @"user.xml");
@@ -628,7 +627,6 @@ namespace OblaVo
         {
             try
             {
-                int free_cell_index = dataGridView1.CurrentRow.Index;
                 // Mono leaves an emptied cell as "" where .NET leaves null, which the
                 // NullReferenceException catch below fills with 20.
                 if ("".Equals(dataGridView1.CurrentCell.Value)) dataGridView1.CurrentCell.Value = null;
@@ -684,12 +682,11 @@ namespace OblaVo
         /// Collects the hex column into a byte array; rows without a value are skipped, so bytes
         /// are packed in row order.
         /// </summary>
-        private byte[] get_all_value_grid(object data_grid, int lenght)
+        private byte[] get_all_value_grid(DataGridView grid, int lenght)
         {
             byte[] Mass = new byte[lenght];//массив 
             int count = 0;
 
-            DataGridView grid = (DataGridView)data_grid;
             foreach (DataGridViewRow row in grid.Rows)
             {
                 if (row.Cells[2].Value != null)
@@ -850,7 +847,7 @@ namespace OblaVo
         /// Reads the current block from the module and writes only the registers whose grid value
         /// differs; hex_digits 2 compares one-byte hex, and 4 compares four-digit words.
         /// </summary>
-        private void Get_buf_undo_write(int addres, int word_count, object data_grid, int hex_digits)
+        private void Get_buf_undo_write(int addres, int word_count, DataGridView dgv, int hex_digits)
         {
             string[] old_values = new string[word_count];
 
@@ -884,7 +881,6 @@ namespace OblaVo
             #region сравнить данные в массиве с данными в таблице
             addr = addres;
             int j = 0;
-            DataGridView dgv = (DataGridView)data_grid;
             // One step of the bar for each of the word_count registers; the read above left a
             // smaller Maximum, and setting Value past it throws.
             Pr_bar.Maximum = word_count;

@@ -27,10 +27,10 @@ namespace OblaVo
         {
             InitializeComponent();
             // Both grids cover 8000h to 807Fh, giving 8 rows of 16 bytes each. This must run
-            // before Spwcific_on, because that method colours cells in rows 2 to 6.
+            // before Specific_on, because that method colours cells in rows 2 to 6.
             Initialize_Grid(val_grid, "8000", "807F");
             Initialize_Grid(ch_grid, "8000", "807F");
-            Spwcific_on(val_grid, ch_grid);
+            Specific_on(val_grid, ch_grid);
         }
 
         /// <summary>
@@ -169,7 +169,6 @@ namespace OblaVo
                     // the board ahead of this one.
                     _serialPort.DiscardOutBuffer();
 
-                    count_rx_byte = 0;
                     Array.Clear(read_buffer, 0, read_buffer.Length);     //Buffer clear
 
                     send_cmd[0] = Convert.ToByte('R');
@@ -196,16 +195,13 @@ namespace OblaVo
         /// </summary>
         private void Initialize_Grid(DataGridView numeric_grid, string start, string stop)
         {
-            DataGridView numer_grid = numeric_grid;
-
-            numer_grid.Rows.Clear();
+            numeric_grid.Rows.Clear();
             string start_addr = start.Substring(0,2);
-            string stop_addr = stop.Substring(0, 2);
 
             // The stop value is inclusive. Any low byte from 70 to 7F still yields 8 rows.
             for (int i = Function.str_byte_2_int(start.Substring(2, 2)); i <= Function.str_byte_2_int(stop.Substring(2, 2)); i = i + 16)
             {
-                numer_grid.Rows.Add(start_addr + i.ToString("X").PadLeft(2, '0') + "h");
+                numeric_grid.Rows.Add(start_addr + i.ToString("X").PadLeft(2, '0') + "h");
             }
         }
         /// <summary>
@@ -428,11 +424,8 @@ namespace OblaVo
         /// The colours mark which grid cells belong to each vendor text box. They must match the
         /// BackColor values set on tb_1 to tb_5 at the end of this method.
         /// </summary>
-        private void Spwcific_on(object num_grid, object char_grid)
+        private void Specific_on(DataGridView numer_grid, DataGridView chare_grid)
         {
-            DataGridView numer_grid = (DataGridView)num_grid;
-            DataGridView chare_grid = (DataGridView)char_grid;
-
             // Rows 2 to 6 must already exist, which Initialize_Grid guarantees for the 8000h to
             // 807Fh range.
             for (int j = 2; j <= 16; j++) // 2 - 16
@@ -544,7 +537,7 @@ namespace OblaVo
         private void DataReceivedHandler(object sender, SerialDataReceivedEventArgs e)
         {
             SerialPort port_received = (SerialPort)sender;
-            count_rx_byte = Convert.ToInt32(port_received.BytesToRead);
+            count_rx_byte = port_received.BytesToRead;
         }
         /// <summary>
         /// Mono never raises DataReceived, so this timer hands the open port to the handler; it
@@ -607,16 +600,13 @@ namespace OblaVo
         {
             try
             {
-                DataGridView numer_grid = numeric_grid;
-                DataGridView chare_grid = char_grid;
-
                 int count = 0;
                 for (int i = 0; i < 8; i++)
                 {
                     for (int j = 1; j <= 16; j++)
                     {
-                        numer_grid.Rows[i].Cells[j].Value = Function.byte_2_String(Mass[count]);
-                        chare_grid.Rows[i].Cells[j].Value = Function.byte_2_Char(Mass[count]);
+                        numeric_grid.Rows[i].Cells[j].Value = Function.byte_2_String(Mass[count]);
+                        char_grid.Rows[i].Cells[j].Value = Function.byte_2_Char(Mass[count]);
                         count++;
                    }
                 }
@@ -632,14 +622,12 @@ namespace OblaVo
             byte[] Mass = new byte[128];
             try
             {
-                DataGridView numer_grid = numeric_grid;
-               
                 int count = 0;
                 for (int i = 0; i < 8; i++)
                 {
                     for (int j = 1; j <= 16; j++)
                     {
-                       Mass[count] = Convert.ToByte(Function.str_byte_2_int(numer_grid.Rows[i].Cells[j].Value.ToString()));
+                       Mass[count] = Convert.ToByte(Function.str_byte_2_int(numeric_grid.Rows[i].Cells[j].Value.ToString()));
                        count++;
                     }
                 }
