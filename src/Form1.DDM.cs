@@ -82,16 +82,16 @@ namespace OblaVo
             if (_serialPort.IsOpen)
                 try
                 {
-                    byte[] A = new byte[3];
+                    byte[] send_cmd = new byte[3];
                     // Stale bytes are dropped before the request so the received count reflects
                     // only this reply.
                     _serialPort.DiscardInBuffer();
                     Array.Clear(read_buffer, 0, read_buffer.Length);
-                    A[0] = Convert.ToByte('V');
-                    A[1] = Convert.ToByte((count_word >> 8) & 0xff);
-                    A[2] = Convert.ToByte(count_word & 0xff);
+                    send_cmd[0] = Convert.ToByte('V');
+                    send_cmd[1] = Convert.ToByte((count_word >> 8) & 0xff);
+                    send_cmd[2] = Convert.ToByte(count_word & 0xff);
                     count_rx_byte = 0;
-                    _serialPort.Write(A, 0, 3);
+                    _serialPort.Write(send_cmd, 0, 3);
                     // The reply is count_word*2+1 bytes; count_rx_byte is advanced elsewhere, and
                     // Wait_reply keeps the UI pumping while waiting, for at most ReadTimeout.
                     Wait_reply(count_word * 2 + 1);

@@ -409,7 +409,7 @@ namespace OblaVo
                 #region Чтение информации из настроек
                 ComboBox cb = (ComboBox)dataGridView1.EditingControl;
                 int id = cb.SelectedIndex;
-                string valut_rows = cb.Items[id].ToString();
+                string selected_key = cb.Items[id].ToString();
                 string value = "";
                 XmlDocument srt_doc = new XmlDocument();
                 srt_doc.Load(Application.StartupPath + @"\user.xml");
@@ -419,7 +419,7 @@ namespace OblaVo
                 // match the order of Bit_name elements in user.xml.
                 foreach (XmlNode node in nodes[dataGridView1.CurrentRow.Index].ChildNodes)
                 {
-                    if (node.Attributes["key"].Value == valut_rows)
+                    if (node.Attributes["key"].Value == selected_key)
                     {
                         value = node.Attributes["value"].Value;
                     }
@@ -432,8 +432,8 @@ namespace OblaVo
                 // Finds the register row that carries this field's header, since the field's own
                 // row may be a continuation row with no byte value.
                 int free_cell_index = get_value(name_header); //найти по имени нужную ячейку
-                byte bebe = Convert.ToByte(Function.str_byte_2_int(dataGridView1.Rows[free_cell_index].Cells[2].Value.ToString()));
-                string byte_2_bit = Function.byte_2_binary(bebe);
+                byte register_byte = Convert.ToByte(Function.str_byte_2_int(dataGridView1.Rows[free_cell_index].Cells[2].Value.ToString()));
+                string byte_2_bit = Function.byte_2_binary(register_byte);
                 byte out_2_byte = replace_value(byte_2_bit, interval, value);
 
                 dataGridView1.Rows[free_cell_index].Cells[2].Value = out_2_byte.ToString("X").PadLeft(2, '0');
@@ -446,7 +446,7 @@ namespace OblaVo
                     dataGridView1.Rows[free_cell_index].Cells[5].Value.ToString() + "(" +
                     dataGridView1.Rows[free_cell_index].Cells[6].Value.ToString() + ") parameters from " + dataGridView1.Rows[free_cell_index].Cells[7].Value.ToString() +
                     " to " +
-                    valut_rows));
+                    selected_key));
             }
             catch (Exception)
             { }
@@ -478,7 +478,7 @@ namespace OblaVo
                 {
                     if (xn.Name == "Address")
                     {
-                        int sr = 0;
+                        int field_count = 0;
                         string value_data = "";
                         string dec_data = "";
 
@@ -513,7 +513,7 @@ namespace OblaVo
                             {
                                 // The first field shares the register row; each later field adds a
                                 // continuation row whose byte cells are read-only.
-                                if (sr != 0)
+                                if (field_count != 0)
                                 {
                                     mystep++;
                                     dgv.Rows.Add();
@@ -527,13 +527,13 @@ namespace OblaVo
                                 string value_2 = xn2.Attributes[0].Value;
                                 dgv.Rows[mystep].Cells[6].Value = value_2;
 
-                                int tr = Convert.ToInt32(xn2.Attributes[1].Value.Substring(0, 1));
+                                int high_bit = Convert.ToInt32(xn2.Attributes[1].Value.Substring(0, 1));
                                 int numer = 0;
 
                                 // The first digit of the field's range is its high bit; 7 - high
                                 // gives the character offset in the 8-character binary string
                                 // (high bit 5 gives offset 2).
-                                step = 7 - tr;
+                                step = 7 - high_bit;
 
                                 foreach (XmlNode xn3 in xn2.ChildNodes)
                                 {//Вытаскиваем конкретное значение и пихаем его в таблицу 
@@ -613,7 +613,7 @@ namespace OblaVo
                                     }
                                     #endregion
                                 }
-                                sr++;
+                                field_count++;
                             }
                         }
                     }

@@ -491,11 +491,11 @@ namespace OblaVo
         {
             try
             {
-                List<string> compor_oa = Cypress.ComPortNames("04B4", "F232");
+                List<string> board_ports = Cypress.ComPortNames("04B4", "F232");
                 Pr_bar.Value = 0;
                 foreach (string s in SerialPort.GetPortNames())
                 {
-                    if (compor_oa.Contains(s))
+                    if (board_ports.Contains(s))
                     {
                         _serialPort.PortName = s;
                         _serialPort.BaudRate = 115200;
